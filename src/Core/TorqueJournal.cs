@@ -3,6 +3,11 @@ namespace RenveBex.Torque.Core
     public partial class TorqueJournal
     {
         /// <summary>
+        /// The limit that MaxTempMessages reads.
+        /// </summary>
+        private int maxTempMessages = 5;
+
+        /// <summary>
         /// The maximum number of temporary messages to show on screen at once.
         /// </summary>
         public int MaxTempMessages

@@ -8,6 +8,11 @@ namespace RenveBex.Torque.GameUtil
     public partial class SoundManager
     {
         /// <summary>
+        /// The shared material that Instance reads.
+        /// </summary>
+        private static SimpleMaterial instance;
+
+        /// <summary>
         /// Gets the shared material instance held by this class.
         /// </summary>
         public static SimpleMaterial Instance

@@ -5,6 +5,11 @@ namespace RenveBex.Torque.Materials
     public partial class MaterialManager
     {
         /// <summary>
+        /// The deserializer that XmlDeserializer reads.
+        /// </summary>
+        private static TorqueXmlDeserializer xmlDeserializer;
+
+        /// <summary>
         /// The XML deserializer this manager uses
         /// </summary>
         public static TorqueXmlDeserializer XmlDeserializer

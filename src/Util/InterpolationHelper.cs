@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Xml.Linq;
 
 namespace RenveBex.Torque.Util
@@ -8,6 +9,16 @@ namespace RenveBex.Torque.Util
         {
             // Both arguments go through unchanged; the result is whatever ailIndex returns.
             return ailIndex(document, value);
+        }
+
+        /// <summary>
+        /// The position of the first child of the document's root whose value is the value's
+        /// string form, or -1 when none is.
+        /// </summary>
+        private static object ailIndex(XDocument document, object value)
+        {
+            return document.Root.Elements().Select(element => element.Value).ToList()
+                .IndexOf(value.ToString());
         }
     }
 }

@@ -1,0 +1,9 @@
+namespace RenveBex.Torque.Materials
+{
+    /// <summary>
+    /// A plain material.
+    /// </summary>
+    public class SimpleMaterial
+    {
+    }
+}
